@@ -100,8 +100,7 @@ internal static class NativeMethods
             if (parts[0] == "focus")
             {
                 front = new IntPtr(int.Parse(argument, CultureInfo.InvariantCulture));
-                if (foregroundHook != null)
-                    foregroundHook(new IntPtr(1), EVENT_SYSTEM_FOREGROUND, front, 0, 0, (uint)front, 0);
+                foregroundHook(new IntPtr(1), EVENT_SYSTEM_FOREGROUND, front, 0, 0, (uint)front, 0);
             }
             else if (parts[0] == "layout")
                 windowLayouts[front] = new IntPtr(int.Parse(argument, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture));
@@ -128,8 +127,7 @@ internal static class NativeMethods
         key.vkCode = Keys[index];
         IntPtr data = Marshal.AllocHGlobal(Marshal.SizeOf<KBDLLHOOKSTRUCT>());
         Marshal.StructureToPtr(key, data, false);
-        if (keyboardHook != null)
-            keyboardHook(0, new IntPtr(WM_KEYDOWN), data);
+        keyboardHook(0, new IntPtr(WM_KEYDOWN), data);
         Marshal.FreeHGlobal(data);
     }
 
