@@ -26,7 +26,8 @@ internal class LanguageMemory
         // JustLaunched runs on every focus, with or without a rule, so the stored pid stays
         // current.
         IntPtr wanted = Wanted(rule, JustLaunched(exe, pid), remembered);
-        if (rule != null && (wanted == rule.Lock || wanted == rule.Start))
+        // Zero means no layout is wanted, and would otherwise match an unset Lock or Start.
+        if (rule != null && wanted != IntPtr.Zero && (wanted == rule.Lock || wanted == rule.Start))
             why = wanted == rule.Start ? " (start language)" : " (locked)";
         else
             why = "";
